@@ -162,9 +162,7 @@ namespace PdfLibrary {
                             value = value.Replace(character, ' ');
                         }
                     }
-                    // Unlike the policy number, this cleans the value chosen by the split, so the
-                    // digit-scrubbed copy built above does not reach acenteNo.
-                    acenteNo = acenteNo.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
+                    acenteNo = value.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
                 }
             }
         }
