@@ -80,7 +80,6 @@ namespace PdfLibrary {
                 if (value.Contains(StringTable.Lookup(-1703440221)) || value.Contains(StringTable.Lookup(-1703440197))) {
                     HataliPoliceOCR = true;
                 }
-                int index;
                 // When the text is split by dashes, the longest piece is kept as the number; on a
                 // tie the earliest piece wins.
                 if (value.Contains(StringTable.Lookup(-1703440205))) {
@@ -104,22 +103,19 @@ namespace PdfLibrary {
                 } else {
                     policeNo = value;
                 }
-                {
-                    string original = value;
-                    index = 0;
-                    for (; index < original.Length; index++) {
-                        char character = original[index];
-                        if (!char.IsNumber(character)) {
-                            HataliPoliceOCR = true;
-                            // Replace swaps every occurrence of the character, not just this
-                            // index; scanning the untouched copy keeps the loop bounds stable.
-                            value = value.Replace(character, ' ');
-                        }
+                string original = value;
+                for (int index = 0; index < original.Length; index++) {
+                    char character = original[index];
+                    if (!char.IsNumber(character)) {
+                        HataliPoliceOCR = true;
+                        // Replace swaps every occurrence of the character, not just this
+                        // index; scanning the untouched copy keeps the loop bounds stable.
+                        value = value.Replace(character, ' ');
                     }
-                    // Inner spaces left by replaced characters stay unless they match the removed
-                    // marker.
-                    policeNo = value.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
                 }
+                // Inner spaces left by replaced characters stay unless they match the removed
+                // marker.
+                policeNo = value.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
             }
         }
         public string AcenteNo {
@@ -130,7 +126,6 @@ namespace PdfLibrary {
                 if (value.Contains(StringTable.Lookup(-1703440221)) || value.Contains(StringTable.Lookup(-1703440197))) {
                     HataliAcenteOCR = true;
                 }
-                int index;
                 if (value.Contains(StringTable.Lookup(-1703440205))) {
                     string[] dashParts = value.Trim().Split(new char[]{'-'});
                     string longestDashPart = dashParts[0];
@@ -152,18 +147,15 @@ namespace PdfLibrary {
                 } else {
                     acenteNo = value;
                 }
-                {
-                    string original = value;
-                    index = 0;
-                    for (; index < original.Length; index++) {
-                        char character = original[index];
-                        if (!char.IsNumber(character)) {
-                            HataliAcenteOCR = true;
-                            value = value.Replace(character, ' ');
-                        }
+                string original = value;
+                for (int index = 0; index < original.Length; index++) {
+                    char character = original[index];
+                    if (!char.IsNumber(character)) {
+                        HataliAcenteOCR = true;
+                        value = value.Replace(character, ' ');
                     }
-                    acenteNo = value.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
                 }
+                acenteNo = value.Trim().Replace(StringTable.Lookup(-1703440221), string.Empty);
             }
         }
         public virtual string Plaka {
