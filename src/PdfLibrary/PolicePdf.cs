@@ -163,62 +163,47 @@ namespace PdfLibrary {
                 return plaka;
             }
             set {
-                int index;
-                string digits;
-                string joined = string.Empty;
-                digits = string.Empty;
-                bool hasNonDigit;
-                string prefix;
                 // When the marker is present, the pieces are joined back with no separator, so
                 // every space in the plate is dropped.
                 if (value.Contains(StringTable.Lookup(-1703440221))) {
-                    System.Collections.Generic.List<string> pieces = new System.Collections.Generic.List<string>();
+                    string joined = string.Empty;
                     foreach (string piece in value.Split(new char[]{' '})) {
-                        pieces.Add(piece);
-                    }
-                    foreach (string piece in pieces) {
                         joined += piece;
                     }
                     value = joined;
                 }
-                hasNonDigit = false;
-                {
-                    // Needs at least three characters or Substring throws; only the first three
-                    // are checked for the leading digit group.
-                    prefix = value.Substring(0, 3);
-                    index = 0;
-                    {
-                        char character;
-                        for (; index < prefix.Length; index++) {
-                            character = prefix[index];
-                            if (char.IsDigit(character)) {
-                                digits += character.ToString();
-                            } else {
-                                hasNonDigit = true;
-                            }
-                        }
-                        // The count of digits in the first three characters decides the fix: one
-                        // is prefixed, three drops the first character.
-                        index = digits.Length;
-                        switch (index) {
-                        case 1:
-                            value = StringTable.Lookup(-1703440213) + value;
-                            break;
-                        case 2:
-                            // Two leading digits are prefixed only if all three characters were
-                            // digits and they do not already start with the prefix value.
-                            if (!hasNonDigit & !digits.StartsWith(StringTable.Lookup(-1703440213))) {
-                                value = StringTable.Lookup(-1703440213) + value;
-                            }
-                            break;
-                        case 3:
-                            value = value.Remove(0, 1);
-                            break;
-                        }
-                        // The plate is stored in upper case whichever branch ran.
-                        plaka = value.ToUpper();
+                string digits = string.Empty;
+                bool hasNonDigit = false;
+                // Needs at least three characters or Substring throws; only the first three
+                // are checked for the leading digit group.
+                string prefix = value.Substring(0, 3);
+                for (int index = 0; index < prefix.Length; index++) {
+                    char character = prefix[index];
+                    if (char.IsDigit(character)) {
+                        digits += character.ToString();
+                    } else {
+                        hasNonDigit = true;
                     }
                 }
+                // The count of digits in the first three characters decides the fix: one
+                // is prefixed, three drops the first character.
+                switch (digits.Length) {
+                case 1:
+                    value = StringTable.Lookup(-1703440213) + value;
+                    break;
+                case 2:
+                    // Two leading digits are prefixed only if all three characters were
+                    // digits and they do not already start with the prefix value.
+                    if (!hasNonDigit & !digits.StartsWith(StringTable.Lookup(-1703440213))) {
+                        value = StringTable.Lookup(-1703440213) + value;
+                    }
+                    break;
+                case 3:
+                    value = value.Remove(0, 1);
+                    break;
+                }
+                // The plate is stored in upper case whichever branch ran.
+                plaka = value.ToUpper();
             }
         }
         /// <summary>
